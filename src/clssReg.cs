@@ -52,7 +52,7 @@ namespace KSBrowser
             string SubKeyName2 = "Galvirex";
 
             regSubKey = regSubKey.OpenSubKey(@SubKeyName2, true);
-            return regSubKey.GetValue("http");
+            return regSubKey?.GetValue("http");
         }
     }
 }

@@ -34,6 +34,7 @@ namespace KSBrowser
         public void GetRegReadsRangeZone()
         {
             DeleteRange();
+            Assert.Null(clssReg.GetReg());
             clssReg.WriteReg_Range("10.0.0.2");
             Assert.Equal(2, clssReg.GetReg());
         }
