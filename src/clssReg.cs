@@ -17,7 +17,7 @@ namespace KSBrowser
             regSubKey = regRootKey.OpenSubKey(@"Microsoft\Windows\CurrentVersion\Internet Settings\ZoneMap\Ranges", true);
             string SubKeyName2 = "Galvirex";
             regSubKey.CreateSubKey(SubKeyName2);
-            regSubKey = regSubKey.OpenSubKey(@SubKeyName2, true);
+            regSubKey = regSubKey.OpenSubKey(SubKeyName2, true);
             regSubKey.SetValue("http",2);
             regSubKey.SetValue(":Range", IP);
         }
@@ -51,7 +51,7 @@ namespace KSBrowser
 
             string SubKeyName2 = "Galvirex";
 
-            regSubKey = regSubKey.OpenSubKey(@SubKeyName2, true);
+            regSubKey = regSubKey.OpenSubKey(SubKeyName2, true);
             return regSubKey?.GetValue("http");
         }
     }
